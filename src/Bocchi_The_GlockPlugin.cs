@@ -10,6 +10,8 @@ namespace BRAMETIA.Bocchi_The_Glock;
 [BepInPlugin("BRAMETIA.Bocchi_The_Glock", "冒险广播剧MOD:后厂理发店", "0.1.0")]
 public partial class Bocchi_The_GlockPlugin : BaseUnityPlugin
 {
+    internal new static ManualLogSource Logger;
+
     private void Awake()
     {
         // Plugin startup logic
