@@ -24,7 +24,7 @@ public partial class Bocchi_The_GlockPlugin : BaseUnityPlugin
         var harmony = new Harmony("BRAMETIA.Bocchi_The_Glock");
         // Applies only the Harmony patches defined in this assembly.
         harmony.PatchAll(Assembly.GetExecutingAssembly());
-        // Hands that folder to OtherLoader under this plugin's GUID; the empty strings leave those
+        // Hands BasePath to OtherLoader under this plugin's GUID; the empty strings leave those
         // load lists unset.
         OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "BRAMETIA.Bocchi_The_Glock", "", "", "bocchi the glock", "");
     }
